@@ -1,0 +1,11 @@
+namespace NORRELIX._3DView.Interfaces
+{
+	public enum ClockPositionSynchronizerState
+	{
+		Stopped,
+		Stopping,
+		Running,
+		Stepping,
+		Pause
+	}
+}

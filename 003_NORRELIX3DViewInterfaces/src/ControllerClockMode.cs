@@ -1,0 +1,8 @@
+namespace NORRELIX._3DView.Interfaces
+{
+	public enum ControllerClockMode
+	{
+	    Internal,
+	    External
+	}
+}

@@ -1,0 +1,7 @@
+namespace NORRELIX._3DView.Interfaces
+{
+	public interface IStateAction
+	{
+		void Execute(IStateExecutionContext context);
+	}
+}

@@ -1,0 +1,11 @@
+namespace NORRELIX._3DView.Interfaces
+{
+	public interface IStateTransition
+	{
+		ITransitionCondition Condition { get; }
+
+		IState NextState { get; }
+
+		IStateAction Action { get; }
+	}
+}

@@ -1,0 +1,7 @@
+namespace NORRELIX._3DView.Interfaces
+{
+	public interface ITransitionCondition
+	{
+		bool IsTrue(IStateExecutionContext context);
+	}
+}

@@ -1,0 +1,8 @@
+namespace NORRELIX._3DView.Interfaces.Models
+{
+    public enum AttachmentMode
+    {
+        Magnetic,
+        AsIs
+    }
+}

@@ -1,0 +1,10 @@
+namespace NORRELIX._3DView.Interfaces.Models
+{
+    public enum GeometryAttachmentMode
+    {
+        None,
+        Library,
+        User,
+        Application
+    }
+}
