@@ -16,7 +16,7 @@ namespace NORRELIX.Recorder.Interface.Models
         JointBlend = 11,
         MovelF = 20,
         MovejF = 21,
-        MovecF = 21,
+        MovecF = 22,
         TrackConnect = 30,
         TrackDisconnect = 31,
         CartesianVel = 100,

@@ -28,7 +28,7 @@ namespace NORRELIX._3DView.Interfaces.Models
 
         public override string ToString()
         {
-            // g2 keeps two significant digits, so 123.4 prints as 1.2E+02; this is for display,
+            // g2 keeps two significant digits, so 123.4 prints as 1.2e+02; this is for display,
             // not for round-tripping.
             return $"X = {X:g2}, Y = {Y:g2}, Z = {Z:g2}";
         }

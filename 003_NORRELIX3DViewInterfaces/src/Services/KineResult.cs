@@ -1,7 +1,16 @@
 namespace NORRELIX._3DView.Interfaces.Services
 {
+    /// <summary>
+    /// Results of kinematic computations; ResultOk is 0 and every other value is an error.
+    /// </summary>
     public enum KineResult
     {
+        ResultOk=0,
+        NoConvergence=1,
+        OutOfJointRange=2,
+        OutOfWorkspace=3,
+        InvalidConfig=4,
+        InvalidOrientation=5,
         None, Dead, Imposable, Impossible, Possible, JointAdjusted, Inaccurate, AccuracyNotGuarantee, LimitReached
     }
 }
