@@ -46,7 +46,7 @@ namespace NORRELIX.Interfaces.Tests
             var errors = new EmulatorException[]
             {
                 new CannotRunEmulatorException("no emulator"),
-                new CannotRunApplicationException("no application") { ApplicationPath = "/apps/cell" },
+                new CannotRunApplicationException("no application"),
                 new EmulatorAlreadyRunningException("running")
             };
 
