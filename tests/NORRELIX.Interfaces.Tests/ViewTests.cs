@@ -152,6 +152,7 @@ namespace NORRELIX.Interfaces.Tests
             Assert.Equal(new TrsfValue(), new ForwardKineResult(KineResult.NoConvergence).CartesianPosition);
             Assert.Empty(new ForwardKineResults(KineResult.OutOfWorkspace).CartesianPositions);
             Assert.Empty(new InverseKineResult(KineResult.InvalidConfig).JointPosition);
+            Assert.Equal(15, new HashSet<int>((int[])Enum.GetValues(typeof(KineResult))).Count);
         }
 
         [Fact]

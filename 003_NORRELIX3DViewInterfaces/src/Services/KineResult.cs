@@ -1,7 +1,7 @@
 namespace NORRELIX._3DView.Interfaces.Services
 {
     /// <summary>
-    /// Results of kinematic computations; ResultOk is 0 and every other value is an error.
+    /// Results of kinematic computations; ResultOk is 0 and the other numbered values, up to InvalidOrientation, are errors.
     /// </summary>
     public enum KineResult
     {
