@@ -67,11 +67,10 @@ namespace NORRELIX.Recorder.Interface.Models
         /// </summary>
         public Color GetRainbowPercentColor()
         {
-            double rate = Sample;
             return Color.FromArgb(255,
-                Red(rate),
-                Green(rate),
-                Blue(rate));
+                Red(Sample),
+                Green(Sample),
+                Blue(Sample));
         }
 
         /// <summary>

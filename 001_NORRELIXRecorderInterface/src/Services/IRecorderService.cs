@@ -25,7 +25,7 @@ namespace NORRELIX.Recorder.Interface.Services
         IObservable<IList<IRecordData>> ReloadingData { get; }
 
         RecorderInfo GetInfo(RecordPath path);
-        RecorderInfo GetInfo(IRecordVariable path);
+        RecorderInfo GetInfo(IRecordVariable variable);
     }
 
     public enum GetRecorderOption
